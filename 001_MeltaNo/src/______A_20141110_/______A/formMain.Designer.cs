@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 using MeltaNo.bl;
 using MeltaNo.base_tools;
+using EvtaNex;
 using System.Text.RegularExpressions;
 
 namespace MeltaNo
