@@ -1023,7 +1023,7 @@ namespace MeltaNo
         public static int TimeSpan_Web = 5;
         public static int TimeSpan_Local = 1;
         public static int TimeSpan_Second_DMZ = 3;
-        public static string default_psw_key = "CHANGEME";
+        public static string default_psw_key = "changeme";
 
         public formMain()
         {
