@@ -11,7 +11,7 @@ namespace MeltaNo
     class SQLiteHelper
     {
         //数据库：程序目录下的app_data\assistant.s3db，不存在时按assistant.sql建立
-        public static string conString = CreateDatabase(AppDomain.CurrentDomain.BaseDirectory + "app_data/assistant.s3db");
+        public static string conString = CreateDatabase(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app_data", "assistant.s3db"));
 
         private static string CreateDatabase(string file)
         {
@@ -19,7 +19,7 @@ namespace MeltaNo
             if (!File.Exists(file))
             {
                 ExecuteNonQuery(connectionString, CommandType.Text,
-                    File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "app_data/assistant.sql"));
+                    File.ReadAllText(Path.ChangeExtension(file, "sql")));
             }
             return connectionString;
         }
