@@ -16,3 +16,17 @@ public class NotifyTests : Ui
         Assert.Same(Get<PictureBox>(popup, "pictureBoxBK3").Image, Get<PictureBox>(popup, "pictureBoxBK").Image);
     }
 }
+
+public class NotifyUsageTests : Ui
+{
+    [Fact]
+    public void Without_arguments_it_shows_the_usage_plays_the_ring_and_closes()
+    {
+        File.WriteAllText(ConfigFile, "alert_sound=true\r\n");
+        Form1 popup = Open(new Form1());
+
+        Assert.Equal("调用方法（尽量控制在15字之内）", Get<LinkLabel>(popup, "linkLabelAlertTitle").Text);
+        Call(popup, "linkLabelClose_LinkClicked", null, null);
+        Assert.True(popup.IsDisposed);
+    }
+}

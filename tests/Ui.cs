@@ -6,6 +6,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using MeltaNo;
+using MeltaNo.bl;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -31,10 +33,9 @@ public abstract class Ui : IDisposable
             File.WriteAllText(Path.Combine(Folder, exe), "#!/bin/sh\necho \"" + exe + " $*\" >> " + Path.Combine(Folder, "calls.txt") + "\n");
             Process.Start("chmod", "+x " + Path.Combine(Folder, exe)).WaitForExit();
         }
+        File.Copy(Home + "/ring.wav", Path.Combine(Folder, "ring.wav"));
         Environment.CurrentDirectory = Folder;
-        Type helper = typeof(MeltaNo.formMain).Assembly.GetType("MeltaNo.SQLiteHelper");
-        string conString = (string)helper.GetField("conString").GetValue(null);
-        helper.GetMethod("ExecuteNonQuery").Invoke(null, new object[] { conString, System.Data.CommandType.Text, "delete from task_main", null });
+        Sql("delete from task_main");
     }
 
     public void Dispose()
@@ -42,6 +43,19 @@ public abstract class Ui : IDisposable
         forms.ForEach(f => f.Dispose());
         Environment.CurrentDirectory = Home;
         Directory.Delete(Folder, true);
+    }
+
+    protected static int Add(string title, int level, string type = "1", int status = 1, DateTime? alert = null, string repeat = null)
+    {
+        task_main_info info = new task_main_info { title = title, body = title + "的内容", task_level = level, task_type = type, status = status,
+            create_time = DateTime.Now, alert_time = alert, repeate_mode = repeat, web_api_id = type == "3" ? 9 : (int?)null };
+        new task_main_bl().InsertTask(info);
+        return info.id;
+    }
+
+    protected static void Sql(string sql)
+    {
+        SQLiteHelper.ExecuteNonQuery(SQLiteHelper.conString, System.Data.CommandType.Text, sql);
     }
 
     protected T Open<T>(T form) where T : Form
