@@ -40,7 +40,12 @@ public abstract class Ui : IDisposable
 
     public void Dispose()
     {
-        forms.ForEach(f => f.Dispose());
+        foreach (Form form in forms)
+        {
+            // Mono: a tray icon left to its finalizer hangs the unloading of the tests' domain
+            if (form is formMain) Get<NotifyIcon>(form, "notifyIcon1").Visible = false;
+            form.Dispose();
+        }
         Environment.CurrentDirectory = Home;
         Directory.Delete(Folder, true);
     }
