@@ -1,6 +1,7 @@
 // Stand-in for IWshRuntimeLibrary (Windows Script Host Object Model, a Windows COM library).
 // Only the members formMain calls; Save() writes the shortcut as a text file naming its target,
-// working folder and description instead of a Windows .lnk.
+// working folder and description instead of a Windows .lnk. Mono has no Startup folder, so formMain's
+// path starts with "//" there and the shortcut lands in the current folder.
 using System.IO;
 
 namespace IWshRuntimeLibrary
@@ -41,7 +42,7 @@ namespace IWshRuntimeLibrary
 
         public void Save()
         {
-            File.WriteAllLines(FullName, new[] { "TargetPath=" + TargetPath, "WorkingDirectory=" + WorkingDirectory,
+            File.WriteAllLines(FullName.TrimStart('/'), new[] { "TargetPath=" + TargetPath, "WorkingDirectory=" + WorkingDirectory,
                 "WindowStyle=" + WindowStyle, "Description=" + Description });
         }
     }

@@ -85,7 +85,7 @@ public abstract class Ui : IDisposable
     protected string[] Started(int expected)
     {
         string file = Path.Combine(Folder, "calls.txt");
-        for (int i = 0; i < 50 && (!File.Exists(file) || File.ReadAllLines(file).Length < expected); i++) Thread.Sleep(100);
+        for (int i = 0; expected > 0 && i < 50 && (!File.Exists(file) || File.ReadAllLines(file).Length < expected); i++) Thread.Sleep(100);
         Thread.Sleep(300);
         return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
     }
