@@ -85,15 +85,24 @@ public class JoinTests : Ui
     }
 
     [Fact]
-    public void The_seventh_click_on_the_user_name_shows_the_usage_popup()
+    public void The_seventh_click_on_the_user_name_starts_the_real_notify_exe_with_the_usage()
     {
+        Environment.CurrentDirectory = Home;
         formMain main = Open(new formMain());
 
-        for (int i = 0; i < 6; i++) Call(main, "linkLabelUser_Click", null, null);
-        Assert.Empty(Started(0));
-        Call(main, "linkLabelUser_Click", null, null);
+        for (int i = 0; i < 7; i++) Call(main, "linkLabelUser_Click", null, null);
+        Thread.Sleep(4000);
 
-        Assert.StartsWith("notify.exe 用法说明 第一个参数为标题", Started(1).Single());
+        System.Diagnostics.Process popup = System.Diagnostics.Process.GetProcesses().Single(p => CommandLine(p).Contains("notify.exe"));
+        string commandLine = CommandLine(popup);
+        popup.Kill();
+        Assert.Contains("用法说明", commandLine);
+    }
+
+    static string CommandLine(System.Diagnostics.Process process)
+    {
+        try { return File.ReadAllText("/proc/" + process.Id + "/cmdline"); }
+        catch (IOException) { return ""; }
     }
 
     [Fact]

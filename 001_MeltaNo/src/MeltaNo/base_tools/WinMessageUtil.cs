@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 
 namespace MeltaNo.base_tools
 {
@@ -9,7 +11,20 @@ namespace MeltaNo.base_tools
         /// </summary>
         public bool IsMeRun()
         {
-            return Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1;
+            Process me = Process.GetCurrentProcess();
+            foreach (Process process in Process.GetProcesses())
+            {
+                if (process.Id == me.Id) continue;
+                if (process.ProcessName == me.ProcessName) return true;
+                //Mono下其他进程的名字都是mono，程序名在命令行里
+                string cmdline = "/proc/" + process.Id + "/cmdline";
+                try
+                {
+                    if (process.ProcessName.StartsWith("mono") && File.ReadAllText(cmdline).Split('\0').Any(arg => Path.GetFileName(arg) == me.ProcessName + ".exe")) return true;
+                }
+                catch (IOException) { }
+            }
+            return false;
         }
     }
 }

@@ -2038,7 +2038,8 @@ namespace MeltaNo
         {
             ProcessStartInfo info = new ProcessStartInfo();
             //可执行文件路径  
-            info.FileName = exe;
+            //Mono下路径中的\要换成/，子程序才能找到自己的目录
+            info.FileName = exe.Replace('\\', Path.DirectorySeparatorChar);
             if (!string.IsNullOrEmpty(param))
             {
                 //设置相关参数  
