@@ -15,21 +15,21 @@ public class JoinTests : Ui
     [Fact]
     public void Due_alerts_start_notify_with_the_tasks_words_once_or_daily()
     {
-        Add("到点了", 1, "2", 1, DateTime.Now.AddSeconds(-20), "0");
+        Add("到点 了", 1, "2", 1, DateTime.Now.AddSeconds(-20), "0");
         Add("还没到", 2, "2", 1, DateTime.Now.AddHours(1), "0");
         Add("早过了", 3, "2", 1, DateTime.Now.AddHours(-2), "0");
-        Add("每天", 4, "2", 1, DateTime.Now.AddDays(-3).AddSeconds(-20), "1");
+        Add("每 天", 4, "2", 1, DateTime.Now.AddDays(-3).AddSeconds(-20), "1");
         formMain main = Open(new formMain());
 
         Call(main, "timerLocal_Tick", null, null);
 
-        Assert.Equal(new[] { "notify.exe 到点了 到点了的内容 1", "notify.exe 每天 每天的内容 4" }, Started(2).OrderBy(l => l, StringComparer.Ordinal).ToArray());
+        Assert.Equal(new[] { "notify.exe|到点 了|到点 了的内容|1", "notify.exe|每 天|每 天的内容|4" }, Started(2).OrderBy(l => l, StringComparer.Ordinal).ToArray());
     }
 
     [Fact]
     public void Web_tasks_from_the_configured_url_and_encoding_are_listed_once_and_remind()
     {
-        string xml = "<tasks><task><web_api_id>7</web_api_id><b_id>A1</b_id><task_level>1</task_level><title>周会</title><body>三楼</body>" +
+        string xml = "<tasks><task><web_api_id>7</web_api_id><b_id>A1</b_id><task_level>1</task_level><title>周 会</title><body>三 楼</body>" +
             "<alert_time>" + DateTime.Now.ToString("yyyy-MM-dd") + " 00:00:00</alert_time></task>" +
             "<task><web_api_id>7</web_api_id><b_id>A2</b_id><task_level>4</task_level><title>报表</title><body>财务</body>" +
             "<alert_time>" + DateTime.Now.AddSeconds(-20).ToString("yyyy-MM-dd HH:mm:ss") + "</alert_time></task></tasks>";
@@ -62,12 +62,12 @@ public class JoinTests : Ui
 
         Assert.Equal(2, new task_main_bl().GetActiveTaskInfoList_Web().Count);
         ListViewItem meeting = Get<ListView>(main, "listViewTask1").Items.Cast<ListViewItem>().Single();
-        Assert.Equal("周会", meeting.Text);
+        Assert.Equal("周 会", meeting.Text);
         Assert.Equal(System.Drawing.Color.Orange, meeting.ForeColor);
         Assert.Equal("报表", Get<ListView>(main, "listViewTask4").Items[0].Text);
 
         Call(main, "timerLocal_Tick", null, null);
-        Assert.Equal(new[] { "notify.exe 周会 三楼 1", "notify.exe 报表 财务 4" }, Started(2).OrderBy(l => l, StringComparer.Ordinal).ToArray());
+        Assert.Equal(new[] { "notify.exe|周 会|三 楼|1", "notify.exe|报表|财务|4" }, Started(2).OrderBy(l => l, StringComparer.Ordinal).ToArray());
         Assert.Equal("1", new task_main_bl().GetTaskInfo(Convert.ToInt32(meeting.Tag)).add_varchar1);
     }
 
@@ -80,8 +80,8 @@ public class JoinTests : Ui
         Call(main, "帮助ToolStripMenuItem_Click", null, null);
 
         string[] started = Started(2);
-        Assert.Contains("config.exe ", started);
-        Assert.Contains("explorer.exe /open, " + Folder + "help.mht", started);
+        Assert.Contains("config.exe|", started);
+        Assert.Contains("explorer.exe|/open,|" + Path.Combine(Folder, "help.mht"), started);
     }
 
     [Fact]

@@ -20,7 +20,7 @@ public abstract class Ui : IDisposable
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
     protected static readonly string Home = AppDomain.CurrentDomain.BaseDirectory;
     protected static readonly string ConfigFile = Home + "config.txt";
-    // the folder the programs run from: notify.exe, config.exe and explorer.exe there only write down how they were started
+    // the folder the programs run from: notify.exe, config.exe and explorer.exe there only write down how they were started, each argument after a |
     protected readonly string Folder = Path.Combine(Path.GetTempPath(), "jdy" + Guid.NewGuid().ToString("N"));
     readonly List<Form> forms = new List<Form>();
 
@@ -30,7 +30,7 @@ public abstract class Ui : IDisposable
         Directory.CreateDirectory(Folder);
         foreach (string exe in new[] { "notify.exe", "config.exe", "explorer.exe" })
         {
-            File.WriteAllText(Path.Combine(Folder, exe), "#!/bin/sh\necho \"" + exe + " $*\" >> " + Path.Combine(Folder, "calls.txt") + "\n");
+            File.WriteAllText(Path.Combine(Folder, exe), "#!/bin/sh\nIFS='|'\necho \"" + exe + "|$*\" >> " + Path.Combine(Folder, "calls.txt") + "\n");
             Process.Start("chmod", "+x " + Path.Combine(Folder, exe)).WaitForExit();
         }
         File.Copy(Home + "/ring.wav", Path.Combine(Folder, "ring.wav"));

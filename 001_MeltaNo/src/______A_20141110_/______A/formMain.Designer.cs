@@ -1972,7 +1972,7 @@ namespace MeltaNo
 
         private void 帮助ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("explorer.exe", "/open, " + current_path + "\\help.mht");
+            Process.Start("explorer.exe", "/open, " + (current_path + "\\help.mht").Replace('\\', Path.DirectorySeparatorChar));
         }
 
         private void 开机自动启动ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -2086,7 +2086,7 @@ namespace MeltaNo
                 {
                     bl.UpdateAddVarchar1(info.id, "1");
                     bl.UpdateStatus(info.id, 2);
-                    RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                    RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                             string.IsNullOrEmpty(info.body) ? info.title : info.body, strLevel));
                 }
                 return;
@@ -2097,7 +2097,7 @@ namespace MeltaNo
             {
                 bl.UpdateAddVarchar1(info.id, "1");
                 bl.UpdateStatus(info.id, 2);
-                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                         string.IsNullOrEmpty(info.body) ? info.title : info.body, strLevel));
             }
         }
@@ -2132,7 +2132,7 @@ namespace MeltaNo
                                             if (info.alert_time.Value <= DateTime.Now &&
                                                 (info.alert_time >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ)))
                                             {
-                                                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                     string.IsNullOrEmpty(info.body) ? info.title : info.body, "1"));
                                             }
                                         }
@@ -2147,7 +2147,7 @@ namespace MeltaNo
                                             {
                                                 if (tmp >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ))
                                                 {
-                                                    RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                    RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                         string.IsNullOrEmpty(info.body) ? info.title : info.body, "1"));
                                                 }
                                             }
@@ -2184,7 +2184,7 @@ namespace MeltaNo
                                             if (info.alert_time.Value <= DateTime.Now &&
                                                 (info.alert_time >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ)))
                                             {
-                                                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                     string.IsNullOrEmpty(info.body) ? info.title : info.body, "2"));
                                             }
                                         }
@@ -2199,7 +2199,7 @@ namespace MeltaNo
                                             {
                                                 if (tmp >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ))
                                                 {
-                                                    RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                    RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                         string.IsNullOrEmpty(info.body) ? info.title : info.body, "2"));
                                                 }
                                             }
@@ -2236,7 +2236,7 @@ namespace MeltaNo
                                             if (info.alert_time.Value <= DateTime.Now &&
                                                 (info.alert_time >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ)))
                                             {
-                                                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                     string.IsNullOrEmpty(info.body) ? info.title : info.body, "3"));
                                             }
                                         }
@@ -2251,7 +2251,7 @@ namespace MeltaNo
                                             {
                                                 if (tmp >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ))
                                                 {
-                                                    RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                    RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                         string.IsNullOrEmpty(info.body) ? info.title : info.body, "3"));
                                                 }
                                             }
@@ -2288,7 +2288,7 @@ namespace MeltaNo
                                             if (info.alert_time.Value <= DateTime.Now &&
                                                 (info.alert_time >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ)))
                                             {
-                                                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                     string.IsNullOrEmpty(info.body) ? info.title : info.body, "4"));
                                             }
                                         }
@@ -2303,7 +2303,7 @@ namespace MeltaNo
                                             {
                                                 if (tmp >= DateTime.Now.AddMinutes(-1 * TimeSpan_Local).AddSeconds(-1 * TimeSpan_Second_DMZ))
                                                 {
-                                                    RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", info.title,
+                                                    RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", info.title,
                                                         string.IsNullOrEmpty(info.body) ? info.title : info.body, "4"));
                                                 }
                                             }
@@ -2926,7 +2926,7 @@ namespace MeltaNo
             if (lifeVisible % 7 == 0)
             {
                 pictureBoxLife.Visible = true;
-                RunExe(current_path + "\\notify.exe", string.Format("{0} {1} {2}", "用法说明",
+                RunExe(current_path + "\\notify.exe", string.Format("\"{0}\" \"{1}\" {2}", "用法说明",
                          "第一个参数为标题，第二个参数为内容，第三个参数为1或2或3或4。尽量控制在80字之内。", "1"));
                 return;
             }
