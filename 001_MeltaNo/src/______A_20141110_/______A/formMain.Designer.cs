@@ -1946,6 +1946,8 @@ namespace MeltaNo
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MustClose = true;
+            //先释放托盘图标，Mono下进程才能马上结束
+            notifyIcon1.Dispose();
             System.Windows.Forms.Application.Exit();
         }
 
