@@ -39,6 +39,17 @@ public class MainTests : Ui
     }
 
     [Fact]
+    public void Start_from_a_folder_with_chinese_characters_is_refused_before_the_main_panel_starts()
+    {
+        Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Folder, "提醒")).FullName;
+        formMain main = null;
+
+        Assert.Equal(new[] { "系统检测到路径中含有汉字，请将系统拷贝到纯英文目录下以便正常运行！" }, Answer(DialogResult.OK, () => main = Open(new formMain())));
+        Assert.False(Get<Timer>(main, "timerLocal").Enabled);
+        Assert.True(Get<bool>(main, "MustClose"));
+    }
+
+    [Fact]
     public void Active_lists_hold_open_tasks_and_what_was_done_today_only()
     {
         Add("未完成", 1);

@@ -1105,6 +1105,8 @@ namespace MeltaNo
         private void CloseMe()
         {
             MustClose = true;
+            //先释放托盘图标，Mono下进程才能马上结束
+            notifyIcon1.Dispose();
             System.Windows.Forms.Application.Exit();
         }
 
@@ -1484,12 +1486,15 @@ namespace MeltaNo
             {
                 MessageBox.Show("已有相同的程序在运行中，本程序将退出！");
                 MustClose = true;
+                notifyIcon1.Dispose();
                 System.Windows.Forms.Application.Exit();
                 return;
             }
 
             //窗体初始化
             ShowInit();
+            //路径含有汉字时ShowInit已关闭程序
+            if (ExistsChinese(current_path)) return;
 
             MainInit();
         }
