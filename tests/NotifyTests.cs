@@ -26,6 +26,8 @@ public class NotifyUsageTests : Ui
         Form1 popup = Open(new Form1());
 
         Assert.Equal("调用方法（尽量控制在15字之内）", Get<LinkLabel>(popup, "linkLabelAlertTitle").Text);
+        // Mono only prints what Load throws while showing: load once more to see the ring found in the program's folder, not the current one
+        Call(popup, "Form1_Load", null, null);
         Call(popup, "linkLabelClose_LinkClicked", null, null);
         Assert.True(popup.IsDisposed);
     }

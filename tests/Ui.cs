@@ -33,7 +33,6 @@ public abstract class Ui : IDisposable
             File.WriteAllText(Path.Combine(Folder, exe), "#!/bin/sh\nIFS='|'\necho \"" + exe + "|$*\" >> " + Path.Combine(Folder, "calls.txt") + "\n");
             Process.Start("chmod", "+x " + Path.Combine(Folder, exe)).WaitForExit();
         }
-        File.Copy(Home + "/ring.wav", Path.Combine(Folder, "ring.wav"));
         Environment.CurrentDirectory = Folder;
         Sql("delete from task_main");
     }

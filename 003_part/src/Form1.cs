@@ -202,7 +202,7 @@ namespace RenriNo
             if (GetConfig("alert_sound") == "true")
             {
                 SoundPlayer player = new SoundPlayer();
-                player.SoundLocation = Environment.CurrentDirectory + "\\ring.wav";
+                player.SoundLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ring.wav");
                 player.Load();
                 player.Play();
             }

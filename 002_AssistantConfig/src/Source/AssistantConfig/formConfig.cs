@@ -223,7 +223,7 @@ namespace EvtaNex
             if (checkBoxAlertSound.Checked && Loaded)
             {
                 System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                player.SoundLocation = current_path + "\\ring.wav";
+                player.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ring.wav");
                 player.Load();
                 player.Play();
             }
