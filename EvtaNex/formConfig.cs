@@ -108,7 +108,7 @@ namespace EvtaNex
             try
             {
                 if (!string.IsNullOrEmpty(GetConfig("login_nickname")))
-                    textBoxNickName.Text = EvtaNex.EncryptHelper.Decrypt(GetConfig("login_nickname"), default_psw_key);
+                    textBoxNickName.Text = EncryptHelper.Decrypt(GetConfig("login_nickname"), default_psw_key);
             }
             catch { }
             

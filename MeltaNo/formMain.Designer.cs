@@ -1011,7 +1011,7 @@ namespace MeltaNo
         //对话框中会用到的bl业务
         task_main_bl bl = new task_main_bl();
 
-        //点击checkbox时をしない
+        //点击checkbox时是否处理
         bool taskCheckHandle = true;
 
         public static string SoftName = "金斗云提醒";
@@ -1725,8 +1725,8 @@ namespace MeltaNo
 
         private void linkLabelSlogan_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            formAbout oabort = new formAbout();
-            oabort.ShowDialog();
+            formAbout oabout = new formAbout();
+            oabout.ShowDialog();
         }
 
         #region 皮肤管理
@@ -2596,8 +2596,7 @@ namespace MeltaNo
             listViewTask4.ShowItemToolTips = true;
 
             //远程数据
-            List<task_main_info> list1 = new List<task_main_info>();
-            list1 = bl.GetActiveTaskInfoList_Web();
+            List<task_main_info> list1 = bl.GetActiveTaskInfoList_Web();
             if (list1 != null && list1.Count > 0)
             {
                 foreach (var item in list1)
@@ -2640,8 +2639,7 @@ namespace MeltaNo
             }
 
             //本地数据
-            List<task_main_info> list2 = new List<task_main_info>();
-            list2 = bl.GetActiveTaskInfoList_Local();
+            List<task_main_info> list2 = bl.GetActiveTaskInfoList_Local();
             if (list2 != null && list2.Count > 0)
             {
                 foreach (var item in list2)
@@ -2949,9 +2947,8 @@ namespace MeltaNo
             string guid = GetConfig("guid");
             if (string.IsNullOrEmpty(guid))
             {
-                string t = Guid.NewGuid().ToString();
-                WriteConfig("guid", t);
-                guid = t;
+                guid = Guid.NewGuid().ToString();
+                WriteConfig("guid", guid);
             }
             string api_update = "http://www.nordeno.example/crm/api/api_update.aspx?q=";
 

@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MeltaNo;
 
 
 
