@@ -1,9 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MeltaNo;
+using MeltaNo.base_tools;
 using MeltaNo.bl;
 using Xunit;
 
@@ -47,6 +49,20 @@ public class MainTests : Ui
         Assert.Equal(new[] { "系统检测到路径中含有汉字，请将系统拷贝到纯英文目录下以便正常运行！" }, Answer(DialogResult.OK, () => main = Open(new formMain())));
         Assert.False(Get<Timer>(main, "timerLocal").Enabled);
         Assert.True(Get<bool>(main, "MustClose"));
+    }
+
+    [Fact]
+    public void The_running_copy_check_skips_processes_that_end_while_it_looks()
+    {
+        Process[] shortLived = Enumerable.Range(0, 4).Select(i => Process.Start("sh", "-c \"while true; do sleep 0.01; done\"")).ToArray();
+        try
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(5); DateTime.Now < end; ) new WinMessageUtil().IsMeRun();
+        }
+        finally
+        {
+            foreach (Process process in shortLived) process.Kill();
+        }
     }
 
     [Fact]
