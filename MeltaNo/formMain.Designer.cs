@@ -1485,9 +1485,7 @@ namespace MeltaNo
             if (new WinMessageUtil().IsMeRun())
             {
                 MessageBox.Show("已有相同的程序在运行中，本程序将退出！");
-                MustClose = true;
-                notifyIcon1.Dispose();
-                System.Windows.Forms.Application.Exit();
+                CloseMe();
                 return;
             }
 
@@ -1950,10 +1948,7 @@ namespace MeltaNo
 
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MustClose = true;
-            //先释放托盘图标，Mono下进程才能马上结束
-            notifyIcon1.Dispose();
-            System.Windows.Forms.Application.Exit();
+            CloseMe();
         }
 
         private void notifyIcon1_MouseClick(object sender, MouseEventArgs e)
