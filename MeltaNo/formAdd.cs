@@ -10,6 +10,7 @@ namespace MeltaNo
         int ID = 0;
         int ImpLevel = 2;
         bool IsSaved = false;
+        bool Loaded = false;  //切换重要级别时不再重新载入，保留未保存的修改
 
         #region Constructor
         task_main_bl bl = new task_main_bl();
@@ -26,6 +27,7 @@ namespace MeltaNo
         private void formAdd_Load(object sender, EventArgs e)
         {          
             ShowInit();
+            Loaded = true;
         }
 
         private void ShowInit()
@@ -95,15 +97,18 @@ namespace MeltaNo
             {
                 this.Text = "添加";
                 //默认时间
-                dateTimePicker1.Value = Convert.ToDateTime(DateTime.Now.AddHours(2).ToString("yyyy-MM-dd HH") + ":00:00");
+                if (!Loaded) dateTimePicker1.Value = Convert.ToDateTime(DateTime.Now.AddHours(2).ToString("yyyy-MM-dd HH") + ":00:00");
             }
             else
             {             
                 this.Text = "修改";
-                textBoxTitle.Text = info.title;
-                textBoxBody.Text = info.body;
+                if (!Loaded)
+                {
+                    textBoxTitle.Text = info.title;
+                    textBoxBody.Text = info.body;
+                }
                 
-                if (info.task_type == "2")
+                if (info.task_type == "2" && !Loaded)
                 {
                     checkBoxIsAlert.Checked = true;
                     checkBoxRepeateDay.Checked = info.repeate_mode == "1" ? true : false;

@@ -9,7 +9,7 @@ public class AddTests : Ui
     [Fact]
     public void A_new_task_with_a_daily_alert_is_saved_in_its_quadrant_and_an_empty_title_is_refused()
     {
-        formAdd add = Open(new formAdd(3, 0));
+        formAdd add = Open(new formAdd(1, 0));
         Assert.Equal(new[] { "请输入标题！" }, Answer(DialogResult.OK, () => Call(add, "linkLabelSave1_LinkClicked", null, null)));
         Assert.Empty(new task_main_bl().GetActiveTaskInfoList_Local());
 
@@ -17,6 +17,7 @@ public class AddTests : Ui
         Get<CheckBox>(add, "checkBoxIsAlert").Checked = true;
         Get<CheckBox>(add, "checkBoxRepeateDay").Checked = true;
         Get<DateTimePicker>(add, "dateTimePicker1").Value = new DateTime(2026, 12, 10, 9, 30, 0);
+        Call(add, "紧急但不重要ToolStripMenuItem_Click", null, null);
         Call(add, "linkLabelSave3_LinkClicked", null, null);
 
         Assert.Equal(DialogResult.OK, add.DialogResult);
@@ -32,8 +33,8 @@ public class AddTests : Ui
         formAdd edit = Open(new formAdd(1, id));
         Assert.Equal("旧标题", Get<TextBox>(edit, "textBoxTitle").Text);
 
-        Call(edit, "紧急但不重要ToolStripMenuItem_Click", null, null);
         Get<TextBox>(edit, "textBoxTitle").Text = "新标题";
+        Call(edit, "紧急但不重要ToolStripMenuItem_Click", null, null);
         Call(edit, "linkLabelSave1_LinkClicked", null, null);
 
         task_main_info saved = new task_main_bl().GetTaskInfo(id);
