@@ -62,7 +62,7 @@ namespace EvtaNex
             name = name.Trim();
             value = value.Trim();
 
-            if (string.IsNullOrEmpty(name) || string.IsNullOrEmpty(value)) return;
+            if (string.IsNullOrEmpty(name)) return;
 
             string file = AppDomain.CurrentDomain.BaseDirectory + "config.txt";
             if (!System.IO.File.Exists(file))

@@ -31,6 +31,10 @@ public class ConfigTests : Ui
         formMain main = Open(new formMain());
         Assert.Equal("小明", Get<LinkLabel>(main, "linkLabelUser").Text);
         Assert.Equal(14, Get<ListView>(main, "listViewTest").Items[0].Font.Size);
+
+        Get<TextBox>(again, "textBoxNickName").Text = "";
+        Call(again, "buttonSave_Click", null, null);
+        Assert.Equal("", Get<TextBox>(Open(new formConfig()), "textBoxNickName").Text);
     }
 
     [Fact]
